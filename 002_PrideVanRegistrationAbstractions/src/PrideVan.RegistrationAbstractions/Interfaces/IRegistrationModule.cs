@@ -1,0 +1,7 @@
+namespace PrideVan.RegistrationAbstractions.Interfaces
+{
+  public interface IRegistrationModule
+  {
+    void RegisterServices(IRegistrator registrator);
+  }
+}

@@ -1,0 +1,8 @@
+namespace PoetryContent.Common.Library.Models
+{
+	public class PoetryCollection : PoetryFolder
+	{
+		public PoetryCollection()
+		{}
+	}
+}
