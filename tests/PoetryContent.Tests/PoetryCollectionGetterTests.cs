@@ -69,7 +69,7 @@ namespace PoetryContent.Tests
             ServiceLocator.SetLocatorProvider(() => new AutofacServiceLocator(container));
 
             Exception exception = Assert.Throws<Exception>(() => new PoetryCollectionGetter("OddNode"));
-            Assert.StartsWith("Unsupported", exception.Message);
+            Assert.Equal("Unsupported type of PoetryNode.", exception.Message);
         }
 
         [Fact]

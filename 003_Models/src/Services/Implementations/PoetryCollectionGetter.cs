@@ -55,7 +55,7 @@ namespace PoetryContent.Common.Library.Services.Implementations
 					    break;
 					
 					default:
-					    throw new Exception("Unsupported sype of PoetryNode.");
+					    throw new Exception("Unsupported type of PoetryNode.");
 				}
 			}
 			return returnValue;
@@ -106,7 +106,7 @@ namespace PoetryContent.Common.Library.Services.Implementations
 					case Poem cpoem:
 						break;
 					default:
-					    throw new Exception("Unsupported sype of PoetryNode.");
+					    throw new Exception("Unsupported type of PoetryNode.");
 				}
 			}
 			return returnValue;

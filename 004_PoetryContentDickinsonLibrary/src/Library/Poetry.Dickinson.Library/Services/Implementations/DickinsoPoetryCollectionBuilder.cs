@@ -10,7 +10,7 @@ namespace PoetryContent.Dickinson.Library.Services.Implementations
     {
         protected PoetryFolder BuildSecondSeriesFolder()
         {
-            List<Poem> secondSeriesPoemList = new List<Poem>()
+            List<Poem> lifePoemList = new List<Poem>()
             {
                 new Poem() { Id = new Guid("8b7f3628-8bea-4aa9-bd2b-54f1e66093a1"), IndexWithinSiblings = 1, Title = "I", Text = @"
 I'm nobody! Who are you?
@@ -982,16 +982,16 @@ And the cycles wheel.
 " }
             };
 
-            PoetryFolder secondSeriesFolder = new PoetryFolder()
+            PoetryFolder lifeFolder = new PoetryFolder()
             {
                 Id = new Guid("017b10d4-6bd6-4893-8928-d8dc540194b4"),
                 IndexWithinSiblings = 1,
                 Title = "I. Life",
-                ChildNodes = secondSeriesPoemList
+                ChildNodes = lifePoemList
                     .ToDictionary(x => x.Id, x => x as PoetryNode)
             };
 
-            List<Poem> firstFolderPoemList =
+            List<Poem> lovePoemList =
                 new List<Poem>()
                 {
                     new Poem() { Id = new Guid("a36d2fd5-8596-43da-a446-81afa3ac9dfa"), IndexWithinSiblings = 1, Title = "I. Choice", Text = @"
@@ -1306,16 +1306,16 @@ Or who died yesterday!
 " }
                 };
 
-            PoetryFolder firstSeriesFolder = new PoetryFolder()
+            PoetryFolder loveFolder = new PoetryFolder()
             {
                 Id = new Guid("aa0686c8-b6d1-4833-bc2e-309cdbb21253"),
                 IndexWithinSiblings = 2,
                 Title = "II. Love",
-                ChildNodes = firstFolderPoemList
+                ChildNodes = lovePoemList
                     .ToDictionary(x => x.Id, x => x as PoetryNode)
             };
 
-            List<Poem> parLifePoemList = 
+            List<Poem> naturePoemList = 
                 new List<Poem>()
                 {
                     new Poem() { Id = new Guid("fbae6334-268b-41dd-a576-6aecf9582dde"), IndexWithinSiblings = 1, Title = "I. Mother nature", Text = @"
@@ -2377,12 +2377,12 @@ That leaves this neighbor out.
 " }
                 };
 
-            PoetryFolder lifeFolder = new PoetryFolder()
+            PoetryFolder natureFolder = new PoetryFolder()
             {
                 Id = new Guid("c6e5b50f-a45c-41c6-b0db-2773d4ce13c0"),
                 IndexWithinSiblings = 3,
                 Title = "III. Nature",
-                ChildNodes = parLifePoemList
+                ChildNodes = naturePoemList
                     .ToDictionary(x => x.Id, x => x as PoetryNode)
             };
 
@@ -3181,9 +3181,9 @@ Him you chasten, that is he!
                 Title = "Second Series",
                 ChildNodes = new Dictionary<Guid, PoetryNode>()
                 {
-                    { secondSeriesFolder.Id, secondSeriesFolder },
-                    { firstSeriesFolder.Id, firstSeriesFolder },
                     { lifeFolder.Id, lifeFolder },
+                    { loveFolder.Id, loveFolder },
+                    { natureFolder.Id, natureFolder },
                     { timeEternityFolder.Id, timeEternityFolder }
                 }
             };
