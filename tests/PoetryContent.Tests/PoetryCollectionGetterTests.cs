@@ -47,7 +47,8 @@ namespace PoetryContent.Tests
             Assert.Equal(446, (await getter.GetAllPoemsDictionary()).Count);
             IList<Poem> poems = await getter.GetAllPoemsList();
             Assert.Equal(446, poems.Count);
-            Assert.Equal(poems.Select(x => x.IndexWithinSiblings).OrderBy(x => x), poems.Select(x => x.IndexWithinSiblings));
+            PoetryFolder life = await getter.GetPoetryFolder(FirstSeriesLifeFolderId);
+            Assert.Equal(life.ChildNodes.Values.OrderBy(x => x.IndexWithinSiblings), poems.Take(life.ChildNodes.Count));
         }
 
         [Fact]

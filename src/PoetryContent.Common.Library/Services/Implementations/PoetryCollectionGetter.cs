@@ -112,6 +112,24 @@ namespace PoetryContent.Common.Library.Services.Implementations
 			return returnValue;
 		}
 
+		protected List<Poem> BuildPoemList(PoetryFolder folder)
+		{
+			List<Poem> returnValue = new List<Poem>();
+			foreach (PoetryNode childNode in folder.ChildNodes.Values.OrderBy(x => x.IndexWithinSiblings))
+			{
+				switch (childNode)
+				{
+					case PoetryFolder cfolder:
+						returnValue.AddRange(this.BuildPoemList(cfolder));
+						break;
+					case Poem cpoem:
+						returnValue.Add(cpoem);
+						break;
+				}
+			}
+			return returnValue;
+		}
+
 		public async Task<Poem> GetPoem(Guid id)
 		{
 			Poem returnValue = this.poemDictionary[id];
@@ -147,7 +165,7 @@ namespace PoetryContent.Common.Library.Services.Implementations
 
 		public async Task<IList<Poem>> GetAllPoemsList()
 		{
-			List<Poem> returnValue = this.poemDictionary.Values.OrderBy(x => x.IndexWithinSiblings).ToList();
+			List<Poem> returnValue = this.BuildPoemList(this.poetryCollection);
 			await Task.CompletedTask;
 			return returnValue;
 		}
